@@ -1,0 +1,3 @@
+public class TheCpu {
+    public static int checkpoint;
+}
