@@ -18,10 +18,16 @@ for (int i = rings.Length - 1; i >= 0; i--) {
     ring.SetActive(i == 0);
 }
 TheCpu.checkpoint = rings.Length;
-foreach (string tag in args) {
+GameObject promo = new GameObject();
+promo.AddComponent<Promosc>();
+foreach (string arg in args) {
+    if (arg.StartsWith("ad")) {
+        promo.SendMessage(arg);
+        continue;
+    }
     BoxCollider other = new GameObject().AddComponent<BoxCollider>();
-    other.tag = tag;
+    other.tag = arg;
     RingCleared ring = Array.Find(rings, r => r.gameObject.activeSelf);
     if (ring != null) ring.gameObject.SendMessage("OnTriggerEnter", other);
-    Console.WriteLine(tag + ": " + TheCpu.checkpoint + " rings left");
+    Console.WriteLine(arg + ": " + TheCpu.checkpoint + " rings left");
 }
